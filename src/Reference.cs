@@ -225,4 +225,37 @@ namespace lormero.Negocio.ws_InternoValvatro {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class ProdutosLormeRo {
+        
+        private ProdutoKit[] produtoKitField;
+        
+        private Atributo[] atributoField;
+        
+        /// <remarks/>
+        public ProdutoKit[] produtoKit {
+            get {
+                return this.produtoKitField;
+            }
+            set {
+                this.produtoKitField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Atributo[] atributo {
+            get {
+                return this.atributoField;
+            }
+            set {
+                this.atributoField = value;
+            }
+        }
+    }
 }
