@@ -12,6 +12,7 @@ namespace Valvatro {
     using System.Xml.Serialization;
     using lormero.Negocio.ws_InternoValvatro;
     
+    // O WCF do Mono só usa o XmlSerializer (o das classes do cliente) com [XmlSerializerFormat] em cada operação.
     [ServiceContract(Namespace="http://tempuri.org/")]
     public interface IIntegracao {
         
