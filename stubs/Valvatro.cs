@@ -48,10 +48,6 @@ namespace Valvatro {
         
         private Dictionary<string, ProdutoKit> produtos = new Dictionary<string, ProdutoKit>();
         
-        private List<Atributo> atributos = new List<Atributo>();
-        
-        private Dictionary<string, DadosLormeRo> estoques = new Dictionary<string, DadosLormeRo>();
-        
         private ServicoIntegracao(string chave, notas pedidos) {
             this.chave = chave;
             this.pedidos = pedidos.pedidoVenda ?? new PedidoVenda[0];
@@ -138,11 +134,9 @@ namespace Valvatro {
             foreach (ProdutoKit kit in kits) {
                 this.produtos[kit.cd_sku] = kit;
             }
-            Atributo[] atributos = dados_produto.atributo ?? new Atributo[0];
-            this.atributos.AddRange(atributos);
             return string.Format("{0} produto(s) gravado(s): {1}; {2} atributo(s).", kits.Length,
                     string.Join(", ", kits.Select(k => string.Format("{0} com {1} caixa(s)", k.cd_sku, (k.caixas ?? new Caixa[0]).Length))),
-                    atributos.Length);
+                    (dados_produto.atributo ?? new Atributo[0]).Length);
         }
         
         public notas RetornaNotas(string chave_integracao) {
@@ -155,7 +149,6 @@ namespace Valvatro {
             if (dados_estoque.cd_sku == null || !this.produtos.ContainsKey(dados_estoque.cd_sku)) {
                 return string.Format("Produto {0} desconhecido.", dados_estoque.cd_sku);
             }
-            this.estoques[dados_estoque.cd_sku] = dados_estoque;
             return string.Format("Estoque do produto {0} atualizado: quantidade {1}, mínima {2}.", dados_estoque.cd_sku, dados_estoque.nr_quantidade, dados_estoque.nr_quantidade_minima);
         }
     }
